@@ -1,0 +1,49 @@
+namespace XmlP.Common.Nempri25 {
+    using System;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.cssz.cz/nem/NEMPRI25")]
+    public class CtOpp {
+        
+        private CtPotvrzeniZamestnavateleBaseType potvrzeniZamestnavateleField;
+        
+        private CtZadostODavkuOpp zadostODavkuField;
+        
+        private CtpodkladyProVyplatDavkyOpp podkladyProVyplatDavkyField;
+        
+        /// <remarks/>
+        public CtPotvrzeniZamestnavateleBaseType potvrzeniZamestnavatele {
+            get {
+                return this.potvrzeniZamestnavateleField;
+            }
+            set {
+                this.potvrzeniZamestnavateleField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public CtZadostODavkuOpp zadostODavku {
+            get {
+                return this.zadostODavkuField;
+            }
+            set {
+                this.zadostODavkuField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public CtpodkladyProVyplatDavkyOpp podkladyProVyplatDavky {
+            get {
+                return this.podkladyProVyplatDavkyField;
+            }
+            set {
+                this.podkladyProVyplatDavkyField = value;
+            }
+        }
+    }
+}

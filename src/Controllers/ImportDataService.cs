@@ -1,0 +1,14 @@
+namespace XmlP.Controllers
+{
+    /// <summary>
+    /// Contains no members.
+    /// </summary>
+    public class ImportDataService
+    {
+
+        public ImportDataService()
+        {
+ 
+        }
+    }
+}
