@@ -1628,5 +1628,56 @@ namespace XmlP.Common.Nempri20 {
             }
         }
     }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.cssz.cz/nem/NEMPRI20")]
+    public enum simpleLType {
+        
+        /// <remarks/>
+        A,
+        
+        /// <remarks/>
+        N,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.cssz.cz/nem/NEMPRI20")]
+    public enum simpleLSType {
+        
+        /// <remarks/>
+        A,
+        
+        /// <remarks/>
+        N,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.cssz.cz/nem/NEMPRI20")]
+    public enum StDruhDavky {
+        
+        /// <remarks/>
+        NEM,
+        
+        /// <remarks/>
+        OSE,
+        
+        /// <remarks/>
+        PPM,
+        
+        /// <remarks/>
+        VPM,
+        
+        /// <remarks/>
+        DLO,
+        
+        /// <remarks/>
+        OPP,
+    }
 }
 #pragma warning restore 1591

@@ -1145,3 +1145,38 @@ public partial class CtDlo {
     }
 }
 }
+
+namespace XmlP.Common.Nempri25 {
+
+[GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+[SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.cssz.cz/nem/NEMPRI25")]
+public enum StDruhDavky {
+    
+    NEM,
+    
+    OSE,
+    
+    PPM,
+    
+    VPM,
+    
+    DLO,
+    
+    OPP,
+}
+
+[GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+[SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.cssz.cz/nem/NEMPRI25", IncludeInSchema=false)]
+public enum ItemChoiceType {
+    
+    narizenaKarantena,
+    
+    nemuzePecovatODite,
+    
+    onemocnela,
+    
+    uzavrenaSkola,
+}
+}
