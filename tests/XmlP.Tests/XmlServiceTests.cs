@@ -18,15 +18,12 @@ namespace XmlP.Tests
         private static readonly byte[] FirstData = Encoding.ASCII.GetBytes("prvni priloha");
         private static readonly byte[] SecondData = { 0x25, 0x50, 0x44, 0x46, 0x00, 0xFF, 0x10 };
 
-        private readonly string _dir = Path.Combine(Path.GetTempPath(), "xmlp-" + Guid.NewGuid().ToString("N"));
+        private readonly string _dir = TestFiles.NewFolder();
         private string _original;
 
         public void Dispose()
         {
-            if (Directory.Exists(_dir))
-            {
-                Directory.Delete(_dir, true);
-            }
+            Directory.Delete(_dir, true);
         }
 
         [Fact]
@@ -82,7 +79,6 @@ namespace XmlP.Tests
 
         private void Run(string documentType, string dataFile)
         {
-            Directory.CreateDirectory(_dir);
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "XmlP.exe"), Path.Combine(_dir, "XmlP.exe"));
 
             _original = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", dataFile));
@@ -92,14 +88,8 @@ namespace XmlP.Tests
             File.WriteAllBytes(Path.Combine(_dir, "zprava.pdf"), SecondData);
             File.WriteAllText(Path.Combine(_dir, "prilohy.csv"), string.Format("\"Žádost\",{0},\"Kopie\"\n,{1},\"Zpráva lékaře\"\n",
                 Path.Combine(_dir, "zadost.txt"), Path.Combine(_dir, "zprava.pdf")), Encoding.GetEncoding(852));
-            File.WriteAllText(Path.Combine(_dir, "XmlP.xml"), string.Format(
-                "<configuration><appSettings>" +
-                "<add key=\"DocumentType\" value=\"{0}\" />" +
-                "<add key=\"InputDataFile\" value=\"{1}/prilohy.csv\" /><add key=\"InputDataFileEncoding\" value=\"852\" />" +
-                "<add key=\"DataDelimiter\" value=\",\" />" +
-                "<add key=\"InputXmlFile\" value=\"{1}/doc.xml\" /><add key=\"InputXmlEncoding\" value=\"1250\" />" +
-                "<add key=\"InputUUUFile\" value=\"{1}/doc.uuu\" /><add key=\"InputUUUEncoding\" value=\"1250\" />" +
-                "</appSettings></configuration>", documentType, _dir));
+            TestFiles.WriteSettings(_dir, "DocumentType=" + documentType, "InputDataFile=" + Path.Combine(_dir, "prilohy.csv"),
+                "InputXmlFile=" + Path.Combine(_dir, "doc.xml"), "InputUUUFile=" + Path.Combine(_dir, "doc.uuu"));
 
             ProcessStartInfo start = new ProcessStartInfo("mono", "XmlP.exe") { WorkingDirectory = _dir, UseShellExecute = false };
             start.EnvironmentVariables["MONO_IOMAP"] = "all";
