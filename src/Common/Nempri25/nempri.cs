@@ -1144,9 +1144,6 @@ public partial class CtDlo {
         }
     }
 }
-}
-
-namespace XmlP.Common.Nempri25 {
 
 [GeneratedCodeAttribute("xsd", "4.8.3928.0")]
 [SerializableAttribute()]
