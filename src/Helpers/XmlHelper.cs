@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Security;
 using System.Text;
 using System.Xml;
 using System.Xml.Serialization;
@@ -218,8 +219,7 @@ namespace XmlP.Helpers
 
         /// <summary>
         /// Writes the attachments into the existing file as raw text instead of serializing. The
-        /// block replaces every "&lt;/prilohaStrana2&gt;" in the file, so the closing tag must
-        /// occur exactly once.
+        /// block replaces the first "&lt;/prilohaStrana2&gt;" in the file.
         /// </summary>
         public static void ExportToUUU(ctNEMPRI nempri, string path)
         {
@@ -235,11 +235,10 @@ namespace XmlP.Helpers
                 foreach (var att in nempri.datovaVeta[0].prilohaStrana2.prilohy.priloha)
                 {
                     sb.Append("<priloha>\r\n");
-                    // Values are inserted without XML escaping, so a name containing '<' or '&'
-                    // produces invalid XML.
-                    sb.Append(string.Format("<nazev>{0}</nazev>\r\n", att.nazev));
+                    // Name and comment are escaped, so a '<' or '&' in them keeps the XML valid.
+                    sb.Append(string.Format("<nazev>{0}</nazev>\r\n", SecurityElement.Escape(att.nazev)));
                     sb.Append(string.Format("<typ>{0}</typ>\r\n", att.typ));
-                    sb.Append(string.Format("<komentar>{0}</komentar>\r\n", att.komentar));
+                    sb.Append(string.Format("<komentar>{0}</komentar>\r\n", SecurityElement.Escape(att.komentar)));
 
                     // Each attachment grows by about 4/3 in base64; for example, 2,097,152 bytes
                     // become 2,796,204 characters.
@@ -256,7 +255,9 @@ namespace XmlP.Helpers
                 string replaceThis = "</prilohaStrana2>";
                 string xmlTemp = GetUUUFileContent(path);
                 
-                string xmlOut = xmlTemp.Replace(replaceThis, sb.ToString());
+                // Only the first closing tag takes the block: the attachments belong to the first record.
+                int at = xmlTemp.IndexOf(replaceThis, StringComparison.Ordinal);
+                string xmlOut = at < 0 ? xmlTemp : xmlTemp.Remove(at, replaceThis.Length).Insert(at, sb.ToString());
                 // A short pause between reading and rewriting the same file.
                 System.Threading.Thread.Sleep(100);
                 // The file is rewritten in InputUUUEncoding, which may differ from
@@ -278,8 +279,7 @@ namespace XmlP.Helpers
         }
 
         /// <summary>
-        /// Nempri 2.5 version: the anchor is "&lt;/datovaVeta&gt;", and the same single-occurrence
-        /// rule applies.
+        /// Nempri 2.5 version: the anchor is the first "&lt;/datovaVeta&gt;".
         /// </summary>
         public static void ExportToUUU(Nempri25.ctNEMPRI nempri, string path)
         {
@@ -292,9 +292,9 @@ namespace XmlP.Helpers
                 foreach (var att in nempri.datovaVeta[0].prilohy.priloha)
                 {
                     sb.Append("<priloha>\r\n");
-                    sb.Append(string.Format("<nazev>{0}</nazev>\r\n", att.nazev));
+                    sb.Append(string.Format("<nazev>{0}</nazev>\r\n", SecurityElement.Escape(att.nazev)));
                     sb.Append(string.Format("<typ>{0}</typ>\r\n", att.typ));
-                    sb.Append(string.Format("<komentar>{0}</komentar>\r\n", att.komentar));
+                    sb.Append(string.Format("<komentar>{0}</komentar>\r\n", SecurityElement.Escape(att.komentar)));
 
                     string base64Data = Convert.ToBase64String(att.base64data);
                     sb.Append(string.Format("<base64data>{0}</base64data>\r\n", base64Data));
@@ -307,7 +307,8 @@ namespace XmlP.Helpers
                 string replaceThis = "</datovaVeta>";
                 string xmlTemp = GetUUUFileContent(path);
 
-                string xmlOut = xmlTemp.Replace(replaceThis, sb.ToString());
+                int at = xmlTemp.IndexOf(replaceThis, StringComparison.Ordinal);
+                string xmlOut = at < 0 ? xmlTemp : xmlTemp.Remove(at, replaceThis.Length).Insert(at, sb.ToString());
                 System.Threading.Thread.Sleep(100);
                 _sw = new StreamWriter(path, false, Encoding.GetEncoding(Config.InputUUUEncoding));
                 _sw.Write(xmlOut);
@@ -328,7 +329,7 @@ namespace XmlP.Helpers
 
         /// <summary>
         /// ONZ 2.2 version: each attachment is an attach element carrying name, desc and data
-        /// attributes. The anchor is "&lt;/employee&gt;".
+        /// attributes. The anchor is the first "&lt;/employee&gt;".
         /// </summary>
         public static void ExportOnz22ToUUU(onzType onz, string path)
         {
@@ -339,15 +340,12 @@ namespace XmlP.Helpers
                 string startOfAttachments = string.Format("<attachs>\r\n");                
                 sb.Append(startOfAttachments);
 
-                // Only the first employee's attachments are written, but every "</employee>" in
-                // the file receives the block.
+                // Only the first employee's attachments are written.
                 foreach (var att in onz.employee[0].attachs)
                 {
                     sb.Append("<attach \r\n");
-                    // The attribute values are not escaped, so a '"' in a name or comment breaks
-                    // the element.
-                    sb.Append(String.Format("name=\"{0}\" ", att.name));
-                    sb.Append(String.Format("desc=\"{0}\" ", att.desc));
+                    sb.Append(String.Format("name=\"{0}\" ", SecurityElement.Escape(att.name)));
+                    sb.Append(String.Format("desc=\"{0}\" ", SecurityElement.Escape(att.desc)));
 
                     string base64Data = Convert.ToBase64String(att.data);
 
@@ -364,7 +362,8 @@ namespace XmlP.Helpers
                 string replaceThis = "</employee>";
                 string xmlTemp = GetUUUFileContent(path);
 
-                string xmlOut = xmlTemp.Replace(replaceThis, sb.ToString());
+                int at = xmlTemp.IndexOf(replaceThis, StringComparison.Ordinal);
+                string xmlOut = at < 0 ? xmlTemp : xmlTemp.Remove(at, replaceThis.Length).Insert(at, sb.ToString());
                 System.Threading.Thread.Sleep(100);
                 _sw = new StreamWriter(path, false, Encoding.GetEncoding(Config.InputUUUEncoding));
                 _sw.Write(xmlOut);

@@ -17,6 +17,7 @@ namespace XmlP.Tests
         private static readonly Encoding Cp1250 = Encoding.GetEncoding(1250);
         private static readonly byte[] FirstData = Encoding.ASCII.GetBytes("prvni priloha");
         private static readonly byte[] SecondData = { 0x25, 0x50, 0x44, 0x46, 0x00, 0xFF, 0x10 };
+        private const string FirstName = "Žádost & potvrzení";
 
         private readonly string _dir = TestFiles.NewFolder();
         private string _original;
@@ -62,15 +63,16 @@ namespace XmlP.Tests
             XNamespace ns = "http://schemas.cssz.cz/ONZ2022";
             XElement root = XDocument.Load(Path.Combine(_dir, "doc.xml")).Root;
             Assert.Equal("2022.0", (string)root.Attribute("version"));
-            Assert.Equal(new[] { "VENDOR", "SENDER", "employee" }, root.Elements().Select(e => e.Name.LocalName));
+            Assert.Equal(new[] { "VENDOR", "SENDER", "employee", "employee" }, root.Elements().Select(e => e.Name.LocalName));
             XElement employee = root.Element(ns + "employee");
+            Assert.Null(root.Elements(ns + "employee").Last().Element(ns + "attachs"));
             Assert.Equal("Plzeň", (string)employee.Element(ns + "client").Element(ns + "birth").Attribute("cit"));
             Assert.Equal("Účetní s.r.o.", (string)employee.Element(ns + "comp").Attribute("nam"));
 
             foreach (XElement attachs in new[] { employee.Element(ns + "attachs"), UuuBlock("</employee>") })
             {
                 XElement[] attach = attachs.Elements().ToArray();
-                Assert.Equal(new[] { "Žádost", "Příloha_2" }, attach.Select(a => (string)a.Attribute("name")));
+                Assert.Equal(new[] { FirstName, "Příloha_2" }, attach.Select(a => (string)a.Attribute("name")));
                 Assert.Equal(new[] { "Kopie", "Zpráva lékaře" }, attach.Select(a => (string)a.Attribute("desc")));
                 Assert.Equal(FirstData, Convert.FromBase64String((string)attach[0].Attribute("data")));
                 Assert.Equal(SecondData, Convert.FromBase64String((string)attach[1].Attribute("data")));
@@ -86,7 +88,7 @@ namespace XmlP.Tests
             File.WriteAllText(Path.Combine(_dir, "doc.uuu"), _original, Cp1250);
             File.WriteAllBytes(Path.Combine(_dir, "zadost.txt"), FirstData);
             File.WriteAllBytes(Path.Combine(_dir, "zprava.pdf"), SecondData);
-            File.WriteAllText(Path.Combine(_dir, "prilohy.csv"), string.Format("\"Žádost\",{0},\"Kopie\"\n,{1},\"Zpráva lékaře\"\n",
+            File.WriteAllText(Path.Combine(_dir, "prilohy.csv"), string.Format("\"" + FirstName + "\",{0},\"Kopie\"\n,{1},\"Zpráva lékaře\"\n",
                 Path.Combine(_dir, "zadost.txt"), Path.Combine(_dir, "zprava.pdf")), Encoding.GetEncoding(852));
             TestFiles.WriteSettings(_dir, "DocumentType=" + documentType, "InputDataFile=" + Path.Combine(_dir, "prilohy.csv"),
                 "InputXmlFile=" + Path.Combine(_dir, "doc.xml"), "InputUUUFile=" + Path.Combine(_dir, "doc.uuu"));
@@ -119,7 +121,7 @@ namespace XmlP.Tests
         {
             Assert.Equal("2", (string)prilohy.Attribute("coun"));
             XElement[] priloha = prilohy.Elements(ns + "priloha").ToArray();
-            Assert.Equal(new[] { "Žádost", "Příloha_2" }, priloha.Select(p => p.Element(ns + "nazev").Value));
+            Assert.Equal(new[] { FirstName, "Příloha_2" }, priloha.Select(p => p.Element(ns + "nazev").Value));
             Assert.Equal(new[] { "text/plain", "application/pdf" }, priloha.Select(p => p.Element(ns + "typ").Value));
             Assert.Equal(new[] { "Kopie", "Zpráva lékaře" }, priloha.Select(p => p.Element(ns + "komentar").Value));
             Assert.Equal(FirstData, Convert.FromBase64String(priloha[0].Element(ns + "base64data").Value));
