@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 
 using XmlP.Common;
 using XmlP.Data;
@@ -80,9 +81,9 @@ namespace XmlP.Controllers
             foreach (var csvO in csvData)
             {
                 // char.Parse throws unless Delimiter is exactly one character. A row with fewer
-                // than three fields throws IndexOutOfRange, and a delimiter inside quotes still
-                // splits the field.
-                string[] splitted = csvO.Split(char.Parse(Delimiter));             
+                // than three fields throws IndexOutOfRange. A delimiter followed by an odd number
+                // of quotes lies inside a quoted field and does not split it.
+                string[] splitted = Regex.Split(csvO, Regex.Escape(char.Parse(Delimiter).ToString()) + "(?=(?:[^\"]*\"[^\"]*\")*[^\"]*$)");
 
                 prilohy.Add(new Priloha
                 {
@@ -108,7 +109,6 @@ namespace XmlP.Controllers
                 throw new IOException(string.Format("Soubor {0} nebyl nalezen.", Filename));
             }
 
-            // The reader is never closed, so the CSV stays open until the process ends.
             _sr = new StreamReader(Filename, Encoding);
 
             while ((line = _sr.ReadLine()) != null)
@@ -117,6 +117,7 @@ namespace XmlP.Controllers
                 // error.
                 csvLine.Add(line); // add each line of file
             }
+            _sr.Close();
             return csvLine;
         }
 

@@ -31,14 +31,14 @@ namespace XmlP.Tests
         {
             string first = AddFile("zadost.txt", 3);
             string second = AddFile("zprava.PDF", 2);
-            File.WriteAllText(_csv, string.Format("\"Žádost o dávku\",\"{0}\",\"Kopie žádosti\"\n ,{1},Zpráva lékaře\n", first, second), Encoding.GetEncoding(852));
+            File.WriteAllText(_csv, string.Format("\"Žádost o dávku\",\"{0}\",\"Kopie žádosti, ověřená\"\n ,{1},Zpráva lékaře\n", first, second), Encoding.GetEncoding(852));
             CsvService csv = new CsvService();
 
             csv.ParseCsv();
 
             Assert.Equal(new[] { "Žádost o dávku", "Příloha_2" }, csv.Attachements.Select(p => p.Nazev));
             Assert.Equal(new[] { first, second }, csv.Attachements.Select(p => p.Cesta));
-            Assert.Equal(new[] { "Kopie žádosti", "Zpráva lékaře" }, csv.Attachements.Select(p => p.Komentar));
+            Assert.Equal(new[] { "Kopie žádosti, ověřená", "Zpráva lékaře" }, csv.Attachements.Select(p => p.Komentar));
             Assert.Equal(new[] { "text/plain", "application/pdf" }, csv.Attachements.Select(p => p.Mime));
             Assert.Equal(File.ReadAllBytes(second), csv.Attachements[1].base64Data);
             Assert.Equal(Convert.ToBase64String(File.ReadAllBytes(second)), csv.Attachements[1].Data);
