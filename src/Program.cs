@@ -21,20 +21,20 @@ namespace XmlP
 
                 csv.ParseCsv();
 
-                XmlService ex = new XmlService(csv.Attachements);
+                XmlService xml = new XmlService(csv.Attachements);
 
                 // A document type matching none of the cases does nothing and the program ends
                 // without an error.
                 switch (Config.DocumentType)
                 {
                     case DocType.ONZ22:
-                        ex.ProcessOnz22XmlFile();
+                        xml.ProcessOnz22XmlFile();
                         break;
                     case DocType.NEMPRI:
-                        ex.ProcessNempri20XmlFile();
+                        xml.ProcessNempri20XmlFile();
                         break;
                     case DocType.NEMPRI25:
-                        ex.ProcessNempri25XmlFile();
+                        xml.ProcessNempri25XmlFile();
                         break;
                 }
                 
