@@ -45,7 +45,7 @@ namespace XmlP.Controllers
         public List<Priloha> Attachements { get; private set; }
 
         /// <summary>
-        /// Must match the limit of 9 stated in the error text at line 861.
+        /// Must match the limit of 9 stated in Validate's error text.
         /// </summary>
         private int _maxRows = 9;
         /// <summary>
@@ -78,12 +78,12 @@ namespace XmlP.Controllers
 
             var csvData = LoadCsv();
 
-            foreach (var csvO in csvData)
+            foreach (var line in csvData)
             {
                 // char.Parse throws unless Delimiter is exactly one character. A row with fewer
                 // than three fields throws IndexOutOfRange. A delimiter followed by an odd number
                 // of quotes lies inside a quoted field and does not split it.
-                string[] splitted = Regex.Split(csvO, Regex.Escape(char.Parse(Delimiter).ToString()) + "(?=(?:[^\"]*\"[^\"]*\")*[^\"]*$)");
+                string[] splitted = Regex.Split(line, Regex.Escape(char.Parse(Delimiter).ToString()) + "(?=(?:[^\"]*\"[^\"]*\")*[^\"]*$)");
 
                 prilohy.Add(new Priloha
                 {
@@ -102,7 +102,7 @@ namespace XmlP.Controllers
         {
             string line;
 
-            List<string> csvLine = new List<string>();
+            List<string> csvLines = new List<string>();
 
             if (!File.Exists(Filename))
             {
@@ -115,10 +115,10 @@ namespace XmlP.Controllers
             {
                 // Empty lines are kept and then fail the split, so a trailing blank line causes an
                 // error.
-                csvLine.Add(line); // add each line of file
+                csvLines.Add(line); // add each line of file
             }
             _sr.Close();
-            return csvLine;
+            return csvLines;
         }
 
         private void Validate(List<Priloha> prilohy)
