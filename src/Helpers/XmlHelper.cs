@@ -33,13 +33,11 @@ namespace XmlP.Helpers
         {
             xsSubmit = new XmlSerializer(typeof(ctNEMPRI));
 
-            ctNEMPRI subReq = nempri;
-
             string xml = string.Empty;
 
             XmlWriterSettings xsettings = new XmlWriterSettings();
             // The writer declaration uses the configured code page, so the XML header matches the
-            // bytes written at line 329.
+            // bytes written below.
             xsettings.Encoding = System.Text.Encoding.GetEncoding(Config.InputXmlEncoding);
             xsettings.Indent = true;
             xsettings.OmitXmlDeclaration = false;
@@ -56,7 +54,7 @@ namespace XmlP.Helpers
                     {
                         using (XmlWriter writer = XmlWriter.Create(sw, xsettings))
                         {
-                            xsSubmit.Serialize(writer, subReq);
+                            xsSubmit.Serialize(writer, nempri);
                             // The writer has not been disposed yet at this point, so output still
                             // in its buffer may be missing from the string.
                             xml = sw.ToString();                            
@@ -68,7 +66,7 @@ namespace XmlP.Helpers
                     {
                         using (XmlWriter writer = XmlWriter.Create(sw, xsettings))
                         {
-                            xsSubmit.Serialize(writer, subReq);
+                            xsSubmit.Serialize(writer, nempri);
                             xml = sw.ToString();
                         }
                     }
@@ -104,8 +102,6 @@ namespace XmlP.Helpers
         {
             xsSubmit = new XmlSerializer(typeof(Nempri25.ctNEMPRI));
 
-            Nempri25.ctNEMPRI subReq = nempri;
-
             string xml = string.Empty;
 
             XmlWriterSettings xsettings = new XmlWriterSettings();
@@ -121,7 +117,7 @@ namespace XmlP.Helpers
                     {
                         using (XmlWriter writer = XmlWriter.Create(sw, xsettings))
                         {
-                            xsSubmit.Serialize(writer, subReq);
+                            xsSubmit.Serialize(writer, nempri);
                             xml = sw.ToString();
                         }
                     }
@@ -131,7 +127,7 @@ namespace XmlP.Helpers
                     {
                         using (XmlWriter writer = XmlWriter.Create(sw, xsettings))
                         {
-                            xsSubmit.Serialize(writer, subReq);
+                            xsSubmit.Serialize(writer, nempri);
                             xml = sw.ToString();
                         }
                     }
@@ -164,8 +160,6 @@ namespace XmlP.Helpers
         {
             xsSubmit = new XmlSerializer(typeof(onzType));
 
-            onzType subReq = onz;
-
             string xml = string.Empty;
 
             XmlWriterSettings xsettings = new XmlWriterSettings();
@@ -181,7 +175,7 @@ namespace XmlP.Helpers
                     {
                         using (XmlWriter writer = XmlWriter.Create(sw, xsettings))
                         {
-                            xsSubmit.Serialize(writer, subReq);
+                            xsSubmit.Serialize(writer, onz);
                             xml = sw.ToString();
                         }
                     }
@@ -191,7 +185,7 @@ namespace XmlP.Helpers
                     {
                         using (XmlWriter writer = XmlWriter.Create(sw, xsettings))
                         {
-                            xsSubmit.Serialize(writer, subReq);
+                            xsSubmit.Serialize(writer, onz);
                             xml = sw.ToString();
                         }
                     }
