@@ -250,8 +250,7 @@ namespace XmlP.Helpers
                 string xmlTemp = GetUUUFileContent(path);
                 
                 // Only the first closing tag takes the block: the attachments belong to the first record.
-                int at = xmlTemp.IndexOf(replaceThis, StringComparison.Ordinal);
-                string xmlOut = at < 0 ? xmlTemp : xmlTemp.Remove(at, replaceThis.Length).Insert(at, sb.ToString());
+                string xmlOut = ReplaceFirst(xmlTemp, replaceThis, sb.ToString());
                 // A short pause between reading and rewriting the same file.
                 System.Threading.Thread.Sleep(100);
                 // The file is rewritten in InputUUUEncoding, which may differ from
@@ -301,8 +300,7 @@ namespace XmlP.Helpers
                 string replaceThis = "</datovaVeta>";
                 string xmlTemp = GetUUUFileContent(path);
 
-                int at = xmlTemp.IndexOf(replaceThis, StringComparison.Ordinal);
-                string xmlOut = at < 0 ? xmlTemp : xmlTemp.Remove(at, replaceThis.Length).Insert(at, sb.ToString());
+                string xmlOut = ReplaceFirst(xmlTemp, replaceThis, sb.ToString());
                 System.Threading.Thread.Sleep(100);
                 _sw = new StreamWriter(path, false, Encoding.GetEncoding(Config.InputUUUEncoding));
                 _sw.Write(xmlOut);
@@ -356,8 +354,7 @@ namespace XmlP.Helpers
                 string replaceThis = "</employee>";
                 string xmlTemp = GetUUUFileContent(path);
 
-                int at = xmlTemp.IndexOf(replaceThis, StringComparison.Ordinal);
-                string xmlOut = at < 0 ? xmlTemp : xmlTemp.Remove(at, replaceThis.Length).Insert(at, sb.ToString());
+                string xmlOut = ReplaceFirst(xmlTemp, replaceThis, sb.ToString());
                 System.Threading.Thread.Sleep(100);
                 _sw = new StreamWriter(path, false, Encoding.GetEncoding(Config.InputUUUEncoding));
                 _sw.Write(xmlOut);
@@ -373,6 +370,15 @@ namespace XmlP.Helpers
                 logger.WriteLog(ex, "Helpers/XmlHelper/ExportToUUU");
                 throw ex;
             }
+        }
+
+        /// <summary>
+        /// Replaces only the first occurrence of oldValue; a text without it is returned unchanged.
+        /// </summary>
+        private static string ReplaceFirst(string text, string oldValue, string newValue)
+        {
+            int at = text.IndexOf(oldValue, StringComparison.Ordinal);
+            return at < 0 ? text : text.Remove(at, oldValue.Length).Insert(at, newValue);
         }
 
         /// <summary>
